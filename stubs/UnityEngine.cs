@@ -1,0 +1,4 @@
+// Stands in for Unity's engine.
+namespace UnityEngine;
+
+public class MonoBehaviour { }
