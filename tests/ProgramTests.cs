@@ -4,6 +4,7 @@ public class ProgramTests
 {
     [Theory]
     [InlineData("AdmobBannerJH", "Banner YOUR_ADMOB_BANNER_AD_UNIT_ID at Top\n")]
+    [InlineData("ShowAdMobInterstitial", "Interstitial YOUR_ADMOB_INTERSTITIAL_AD_UNIT_ID\n")]
     public void ComponentShowsItsAd(string component, string expected)
     {
         var output = new StringWriter();
