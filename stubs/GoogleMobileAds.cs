@@ -20,7 +20,7 @@ public class BannerView(string adUnitId, AdSize size, AdPosition position)
 
 public class InterstitialAd(string adUnitId)
 {
-    bool loaded;
+    volatile bool loaded;
 
     public void LoadAd(AdRequest request) => Task.Delay(100).ContinueWith(_ => loaded = true);
 
