@@ -24,4 +24,9 @@ public class ShowAdMobInterstitial : MonoBehaviour
             ad.Show();
         }
     }
+
+    void OnDestroy()
+    {
+        ad.Destroy();
+    }
 }

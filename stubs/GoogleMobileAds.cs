@@ -31,4 +31,6 @@ public class InterstitialAd(string adUnitId)
         Console.WriteLine($"Interstitial {adUnitId}");
         loaded = false;
     }
+
+    public void Destroy() { }
 }
